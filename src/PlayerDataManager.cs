@@ -1859,7 +1859,7 @@ public class PlayerDataManager
         // differently here would save an unlock that GetGamesData keeps reporting as locked.
         switch (gameName)
         {
-            // "Calling" with "Calculation" writes "Key_Calculation.Level_<n>_Availability". The
+            // Calling it with "Calculation" writes "Key_Calculation.Level_<n>_Availability". The
             // value must be exactly "yes", because GetGamesData treats any other string as locked.
             case "Calculation":
                 switch (levelNumber)
