@@ -10,10 +10,10 @@ public class ButtonShowRewardedVideo : ButtonBase
 
     public override void OnClicked()
     {
-        AppAdvisory.Ads.AdsManager.instance.ShowRewardedVideo((bool obj) =>
+        AppAdvisory.Ads.AdsManager.instance.ShowRewardedVideo((bool success) =>
         {
             // Only logs the result flag; no reward is granted here.
-            print("rewarded video success ? ===> " + obj);
+            print("rewarded video success ? ===> " + success);
         });
     }
 }
